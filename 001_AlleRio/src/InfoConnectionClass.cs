@@ -1,0 +1,32 @@
+namespace AlleRio {
+    
+    
+    /// <summary>
+    /// Database connection object; it also implements IInfoObject.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("64020010-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    public class InfoConnectionClass : IInfoConnection, InfoConnection, IInfoObject {
+
+        /// <summary>
+        /// ParentWindowHandle is an OLE_HANDLE passed as a 32-bit int, so a 64-bit window handle
+        /// must be narrowed to fit.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool SetupConnection([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int ParentWindowHandle);
+
+        /// <summary>
+        /// Connect and Disconnect act on this one connection object.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Connect();
+
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void Disconnect();
+    }
+}

@@ -1,0 +1,27 @@
+namespace AlleRio
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Same values as MapTypeConstants, so the two enums can be cast to each other without changing
+    /// meaning.
+    /// </summary>
+    [Guid("4275F006-170B-11D7-A13A-0050BF5A903A")]
+    public enum MapTypeConstantsNew
+    {
+        MapTypeStationPlan = 1,
+        MapTypeLinesPlan = 2,
+        MapTypeCadasterPlan = 3,
+        MapTypeTransportPlan = 4,
+        MapTypeAbonentScheme = 5,
+        MapTypeStationScheme = 6,
+        MapTypeSchemeOnPlan = 7,
+        MapTypeOperativeScheme = 8,
+        MapTypeCalculationScheme = 9,
+        MapTypePlanView = 10,
+        MapTypePlanSchemeView = 11,
+        MapTypeSchemeView = 12,
+        MapTypeStructure = 13
+    }
+}

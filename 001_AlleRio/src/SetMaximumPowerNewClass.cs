@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace AlleRio
+{
+	/// <summary>
+	/// Imported class; the lookup dispatches by DispId 1002.
+	/// </summary>
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("4275F308-170B-11D7-A13A-0050BF5A903A")]
+	public class SetMaximumPowerNewClass : ISetMaximumPowerNew, SetMaximumPowerNew, IInfoDataStaticObject
+	{
+		[DispId(1002), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern PersonnelRecordNew GetObjectByExecutorID();
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace AlleRio
+{
+	/// <summary>
+	/// Imported class; the lookup dispatches by DispId 1002.
+	/// </summary>
+	[ComImport, Guid("4275F386-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
+	public class Spr_ustavok_URZANewClass : ISpr_ustavok_URZANew, Spr_ustavok_URZANew, IInfoDataStaticObject
+	{
+		[DispId(1002), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern DefenceTypeRecordNew GetObjectByKod_tipa_URZA();
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace AlleRio
+{
+    /// <summary>
+    /// Imported class whose single getter is reached through DispId 1009.
+    /// </summary>
+    [Guid("4275F33B-170B-11D7-A13A-0050BF5A903A")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class TCWorkTypesNewClass : ITCWorkTypesNew, TCWorkTypesNew, IInfoDataStaticObject
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1009)]
+        public virtual extern TCWorkTypeCostsNew GetObjectByDefaultCostID();
+    }
+}

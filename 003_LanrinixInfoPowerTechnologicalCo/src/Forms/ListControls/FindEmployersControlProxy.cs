@@ -1,0 +1,18 @@
+using Lanrinix.InfoPower.Hibernate.Objects;
+using Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls;
+using Lanrinix.InfoPower.TechnologicalConnection.Restrictions;
+
+namespace Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls
+{
+    /// <summary>
+    /// An empty subclass that gives the generic BaseListControl&lt;Employee&gt; a concrete,
+    /// non-generic type.
+    /// </summary>
+    class FindEmployersControlProxy : BaseListControl<Employee>
+    {
+        
+        public FindEmployersControlProxy()
+        {
+        }
+    }
+}
