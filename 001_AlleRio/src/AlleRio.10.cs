@@ -230,5 +230,20 @@ namespace AlleRio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x403)]
         public virtual extern DictDocumentsNew GetObjectByKod_dokumenta_chertezha();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 }

@@ -86,6 +86,21 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1028)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ClimaticImplementationRecordNew GetObjectByKod_klimaticheskogo_ispolneniya();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 	/// <summary>
 	/// Same layout rules as the three-winding record, but fields come in a different order (Length,
@@ -153,5 +168,20 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1027)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ClimaticImplementationRecordNew GetObjectByKod_klimaticheskogo_ispolneniya();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 }

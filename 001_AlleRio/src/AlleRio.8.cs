@@ -455,5 +455,17 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(104)]
 		public virtual extern void ShowAddIndicationsForm();
+
+		[DispId(105)]
+		public virtual extern string TemplatePath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(105)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(106)]
+		public virtual extern string LogPath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(106)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(107)]
+		public virtual extern string ModuleVersion { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(107)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(1)]
+		public virtual extern InfoDatabase Database { [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

@@ -170,6 +170,21 @@ namespace AlleRio
         [DispId(1008)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IPowerObjectNew GetObjectByObjectID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("600A0009-170B-11D7-A13A-0050BF5A903A"), TypeLibType(2)]
@@ -266,6 +281,21 @@ namespace AlleRio
         [DispId(1002)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PersonnelRecordNew GetObjectByExecutorID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     [StructLayout(LayoutKind.Sequential, Pack = 4)]

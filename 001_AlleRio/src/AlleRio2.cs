@@ -107,6 +107,21 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1005)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern AccessRightsNew GetObjectByAccessID();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 	/// <summary>
 	/// The two lookups use DispIds 1003 and 1006; the ids, not the method names, choose what the
@@ -122,6 +137,21 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1006)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern UserGroupsNew GetObjectByGroupID();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 	[ComImport, Guid("4275F440-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
 	public class Ustavki_URZANewClass : IUstavki_URZANew, Ustavki_URZANew, IInfoDataRelationObject
@@ -263,6 +293,21 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1045)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern DictDocumentsNew GetObjectByKod_dokumenta_chertezha();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 	/// <summary>
 	/// Implicit values 0 to 2; the order is significant to the component.
@@ -303,5 +348,20 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1010)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern WireTypeRecordNew GetObjectByKod_tipa_provoda();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 }

@@ -146,5 +146,20 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1002)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern PowerMeasureNew GetObjectByKod_izmereniya();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 }

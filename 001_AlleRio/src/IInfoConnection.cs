@@ -26,5 +26,23 @@ namespace AlleRio
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Disconnect();
+
+        [DispId(18)]
+        string ServerName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(18)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(19)]
+        string UserName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(19)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(20)]
+        string DatabaseName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(20)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(21)]
+        ServerTypeConstants ServerType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(21)] get; }
+
+        [DispId(22)]
+        bool UseNTAuthorization { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(22)] get; }
+
+        [DispId(23)]
+        string Password { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(23)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

@@ -329,6 +329,21 @@ namespace AlleRio
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3f5)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PersonnelRecordNew GetObjectByExecutorID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     /// <summary>
@@ -458,6 +473,21 @@ namespace AlleRio
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e9)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PowerConsumingObjectNew GetObjectByConsumingObjectID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     /// <summary>
@@ -1002,5 +1032,20 @@ namespace AlleRio
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x414)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DictDocumentsNew GetObjectByKod_dokumenta_chertezha();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 }

@@ -324,6 +324,26 @@ namespace AlleRio
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(323)]
 		public virtual extern void RecomputeParams();
+
+		[DispId(4600)]
+		public virtual extern string Name { [DispId(4600), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(4601)]
+		public virtual extern string Placement { [DispId(4601), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(4602)]
+		public virtual extern bool Deleted { [DispId(4602), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+		[DispId(1034)]
+		[SpecialName]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern object get_ObjProperties([In] [MarshalAs(UnmanagedType.Struct)] object IndexOrName);
+
+		[DispId(1034)]
+		[SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_ObjProperties([In] [MarshalAs(UnmanagedType.Struct)] object IndexOrName, [In] [MarshalAs(UnmanagedType.Struct)] object Value);
 	}
 
 	/// <summary>

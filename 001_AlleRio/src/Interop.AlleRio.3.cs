@@ -414,6 +414,21 @@ namespace AlleRio
         [DispId(1009)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PersonnelRecordNew GetObjectByExecutorID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     /// <summary>
@@ -493,6 +508,21 @@ namespace AlleRio
         [DispId(1002)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ClimaticImplementationRecordNew GetObjectByClimaticImplementationID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     [ComImport, Guid("4275F2A5-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
@@ -502,6 +532,21 @@ namespace AlleRio
         [DispId(1005)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern OrganizationRecordNew GetObjectByLicenseIssuerID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("4275F2C0-170B-11D7-A13A-0050BF5A903A")]
@@ -511,6 +556,21 @@ namespace AlleRio
         [DispId(1005)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern OrganizationRecordNew GetObjectByLicenseIssuerID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     /// <summary>
@@ -556,6 +616,21 @@ namespace AlleRio
         [DispId(1027)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DictDocumentsNew GetObjectByIzobrazhenie();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     [ComImport, Guid("4275F2CC-170B-11D7-A13A-0050BF5A903A"), ClassInterface(ClassInterfaceType.None)]
@@ -565,6 +640,21 @@ namespace AlleRio
         [DispId(1002)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PowerDisconnectorDriveNew GetObjectByDriveTypeID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     /// <summary>
@@ -612,6 +702,21 @@ namespace AlleRio
         [DispId(1023)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DictDocumentsNew GetObjectByKod_dokumenta_chertezha();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     /// <summary>
@@ -634,6 +739,21 @@ namespace AlleRio
         [DispId(1005)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IPowerObjectNew GetObjectByKod_obekta();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("4275F350-170B-11D7-A13A-0050BF5A903A")]
@@ -643,6 +763,21 @@ namespace AlleRio
         [DispId(1005)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PowerWorkNew GetObjectByKod_raboty();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 
     /// <summary>

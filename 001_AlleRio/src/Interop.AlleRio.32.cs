@@ -909,5 +909,20 @@ namespace AlleRio
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern LegalEntityNew GetObjectByRightHolderID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 }

@@ -7,6 +7,7 @@ namespace AlleRio {
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	public interface PowerSupport : IPowerSupport {
 	}
+#if ALLERIO_INTERFACE_COPIES_45 // repeats IPowerSupport; the copy in IPowerSupport.cs is built
 	
 	/// <summary>
 	/// PowerSupport is simple poWork Object
@@ -424,6 +425,7 @@ namespace AlleRio {
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetExtraLinesAsString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string BaseLine);
 	}
+#endif
 	
 	/// <summary>
 	/// Runtime-callable wrapper for the COM coclass with this GUID. The CoClass attribute on
@@ -884,6 +886,26 @@ namespace AlleRio {
 		[System.Runtime.InteropServices.DispIdAttribute(334)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetExtraLinesAsString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string BaseLine);
+
+		[System.Runtime.InteropServices.DispId(4600)]
+		public virtual extern string Name { [System.Runtime.InteropServices.DispId(4600), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+
+		[System.Runtime.InteropServices.DispId(4601)]
+		public virtual extern string Placement { [System.Runtime.InteropServices.DispId(4601), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+
+		[System.Runtime.InteropServices.DispId(4602)]
+		public virtual extern bool Deleted { [System.Runtime.InteropServices.DispId(4602), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; }
+
+		[System.Runtime.InteropServices.DispId(1034)]
+		[System.Runtime.CompilerServices.SpecialName]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern object get_ObjProperties([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName);
+
+		[System.Runtime.InteropServices.DispId(1034)]
+		[System.Runtime.CompilerServices.SpecialName]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern void set_ObjProperties([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IndexOrName, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
 	}
 	
 	/// PowerSupportInsulatorClass
@@ -893,6 +915,7 @@ namespace AlleRio {
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	public interface PowerSupportInsulator : IPowerSupportInsulator {
 	}
+#if ALLERIO_INTERFACE_COPIES_45 // repeats IPowerSupportInsulator; the copy in IPowerSupportInsulator.cs is built
 	
 	/// <summary>
 	/// Actual and Presumed insulators
@@ -915,6 +938,7 @@ namespace AlleRio {
 		[System.Runtime.InteropServices.DispIdAttribute(211)]
 		void Refresh();
 	}
+#endif
 	
 	/// <summary>
 	/// Runtime-callable wrapper for the insulator coclass. Its GUID must equal the one on the
@@ -949,6 +973,7 @@ namespace AlleRio {
 	[System.Runtime.InteropServices.ComImport()]
 	public interface PowerSupportInsulatorCollection : IInfoDataObjects {
 	}
+#if ALLERIO_INTERFACE_COPIES_45 // repeats IInfoDataObjects; the copy in IInfoDataObjects.cs is built
 	
 	/// <summary>
 	/// Collection of PowerSupportInsulator objects
@@ -1030,6 +1055,7 @@ namespace AlleRio {
 		[System.Runtime.InteropServices.DispIdAttribute(12)]
 		void Refresh();
 	}
+#endif
 	
 	/// <summary>
 	/// Runtime-callable wrapper for the insulator collection. The collection uses a cursor: one

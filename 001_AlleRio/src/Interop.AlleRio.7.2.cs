@@ -245,6 +245,7 @@ namespace AlleRio
         itSupport = 4,
     }
     
+#if ALLERIO_EACTION_HELPERS_COPY // repeats EAction_SinkHelper/EAction_EventProvider of Interop.AlleRio.3.3.cs, which is built
     [TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class EAction_SinkHelper : EAction
@@ -454,4 +455,5 @@ namespace AlleRio
             System.GC.SuppressFinalize(this);
         }
     }
+#endif
 }

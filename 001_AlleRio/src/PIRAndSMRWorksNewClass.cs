@@ -54,5 +54,20 @@ namespace AlleRio
         [DispId(1041)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PersonnelRecordNew GetObjectBySMRTabEditorID();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Edit();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Cancel();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Post();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
     }
 }

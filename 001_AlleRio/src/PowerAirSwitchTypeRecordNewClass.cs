@@ -21,5 +21,20 @@ namespace AlleRio
 		[DispId(1029)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern DictDocumentsNew GetObjectByKod_dokumenta_chertezha();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 }

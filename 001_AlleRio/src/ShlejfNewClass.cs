@@ -20,5 +20,20 @@ namespace AlleRio
 		[DispId(1004), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern WireTypeRecordNew GetObjectByKod_tipa_provoda();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 }

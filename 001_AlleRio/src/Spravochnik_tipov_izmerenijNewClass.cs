@@ -13,5 +13,20 @@ namespace AlleRio
 		[DispId(1003), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ObjectTypeRecordNew GetObjectByKod_tipa_obekta();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Edit();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Cancel();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Post();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Refresh();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Delete();
 	}
 }

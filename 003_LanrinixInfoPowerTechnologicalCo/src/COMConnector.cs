@@ -72,7 +72,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
 
                 // Only MS SQL Server may use Windows authentication; other server types always
                 // send the stored password, whatever UseNTAuthorization says.
-                if (serverType == ServerTypeConstants.stMSSQLServer)
+                if (serverType == ServerTypeConstants.ServerTypeMSSQL)
                 {
                     if (integratedSecCode)
                         connectionString += ";Integrated Security=SSPI;";
@@ -125,11 +125,11 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
                 // Unknown server types return an empty string, not an exception.
                 switch (PIS.Database.Connection.ServerType)
                 {
-                    case ServerTypeConstants.stMSSQLServer:
+                    case ServerTypeConstants.ServerTypeMSSQL:
                         return "MSSQLServer";
-                    case ServerTypeConstants.stPostgreSQL:
+                    case ServerTypeConstants.ServerTypePostgreSQL:
                         return "PostgreSQL";
-                    case ServerTypeConstants.stOracle:
+                    case ServerTypeConstants.ServerTypeOracle:
                         return "Oracle";
                     default:
                         return string.Empty;

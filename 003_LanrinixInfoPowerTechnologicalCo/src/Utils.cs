@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using AlleRio = Interop.AlleRio;
 using Lanrinix.InfoPower.Hibernate.Objects;
 using NHibernate.Criterion;
 using NHibernate;
@@ -19,6 +18,7 @@ using System.Security.Cryptography;
 using Lanrinix.InfoPower.InfoSystem;
 using NHibernate.Metadata;
 using Lanrinix.InfoPower.Hibernate;
+using LanrinixControls;
 
 namespace Lanrinix.InfoPower.TechnologicalConnection
 {

@@ -6,11 +6,9 @@ using System.Collections.Generic;
 using Lanrinix.InfoPower.Hibernate.Objects;
 using Lanrinix.ExcelConnector.Interfaces;
 using Lanrinix.ExcelConnector.MSO;
-using Lanrinix.OfficeConnector;
 using LanrinixControls;
 using NHibernate.Type;
 using NHibernate;
-using NHibernate.Expression;
 using System.Xml;
 using LanrinixControls.DataGridViewControls;
 
@@ -262,7 +260,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
         {
             // Runs on the print worker thread; the workbook is filled while hidden with screen
             // updating off for speed, then shown.
-            IApplication app = new Application(false);
+            IApplication app = new Lanrinix.ExcelConnector.MSO.Application(false);
             try
             {
                 app.Visible = false;

@@ -1,0 +1,10 @@
+namespace Lanrinix.ExcelConnector.Interfaces
+{
+    /// <summary>
+    /// Книга
+    /// </summary>
+    public interface IWorkBook
+    {
+        ISheets Sheets { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Lanrinix.InfoPower.TechnologicalConnection
+{
+    /// <summary>
+    /// Важность сообщения журнала
+    /// </summary>
+    public enum LogLevel
+    {
+        Info,
+        Warning,
+        Error
+    }
+}

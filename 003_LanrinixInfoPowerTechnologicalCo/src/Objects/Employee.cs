@@ -1,0 +1,21 @@
+using System.ComponentModel;
+
+namespace Lanrinix.InfoPower.Hibernate.Objects
+{
+    public class Employee
+    {
+        public virtual int ID { get; set; }
+
+        [DisplayName("Фамилия")]
+        public virtual string Surname { get; set; }
+
+        [DisplayName("Инициалы")]
+        public virtual string Initials { get; set; }
+
+        [DisplayName("Должность")]
+        public virtual string Position { get; set; }
+
+        [DisplayName("Рабочий телефон")]
+        public virtual string WorkingPhone { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace Lanrinix.InfoPower.Hibernate.Objects
+{
+    public class Individual : LegalEntity
+    {
+        [DisplayName("ФИО")]
+        public virtual string Name { get; set; }
+    }
+}

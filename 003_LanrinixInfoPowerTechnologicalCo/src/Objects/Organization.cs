@@ -1,0 +1,10 @@
+using System.ComponentModel;
+
+namespace Lanrinix.InfoPower.Hibernate.Objects
+{
+    public class Organization : LegalEntity
+    {
+        [DisplayName("Наименование")]
+        public virtual string Name { get; set; }
+    }
+}

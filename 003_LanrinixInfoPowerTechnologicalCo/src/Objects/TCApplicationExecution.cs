@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+
+namespace Lanrinix.InfoPower.Hibernate.Objects
+{
+    /// <summary>
+    /// An application taken into execution; its acts refer to it.
+    /// </summary>
+    public class TCApplicationExecution
+    {
+        public virtual int ID { get; set; }
+
+        [DisplayName("Заявка")]
+        public virtual TCApplication TCApplication { get; set; }
+
+        [DisplayName("Дата начала")]
+        public virtual DateTime Date { get; set; }
+    }
+}
