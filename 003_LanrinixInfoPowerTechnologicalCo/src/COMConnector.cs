@@ -158,8 +158,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
         public static string GetDictValue(string DSName, string KeyFieldName, string DescFieldName, int key)
         {
             object value = PIS.GetDictValue(DSName, KeyFieldName, DescFieldName, key);
-            // The cast throws if the host returns a non-string value, such as a number.
-            return (string)value;
+            return value == null ? null : value.ToString();
         }
 
         public static string GetPowerPlacement(int id)

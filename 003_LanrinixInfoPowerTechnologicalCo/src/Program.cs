@@ -23,6 +23,14 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
         private static User currentUser;
         private static XmlDocument currentUserSettings;
 
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Forms.MainForm());
+        }
+
         public static InfoPowerRepository InfoPowerRepository
         {
             get { return infoPowerRepository; }

@@ -176,9 +176,9 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
                 if (names.Length > 2)
                 {
                     string parentAlias = names[0];
-                    for (int i = 1; i < names.Length; i++)
+                    for (int i = 0; i < names.Length; i++)
                     {
-                        parentAlias += ("." + names[i]);
+                        parentAlias = i == 0 ? names[0] : names[i - 1] + "." + names[i];
 
                         if (!FindAlias(crit, names[i]))
                         {

@@ -1,9 +1,6 @@
-using Lanrinix.InfoPower.TechnologicalConnection.DataObjects;
 using System.Windows.Forms;
 using Lanrinix.InfoPower.Hibernate.Objects;
-using Lanrinix.InfoPower.Hibernate.Objects.UI.Forms.ProjectorForms;
 using Lanrinix.InfoPower.Hibernate;
-using Lanrinix.InfoPower.Hibernate.Helper;
 using NHibernate.Criterion;
 using NHibernate;
 using Lanrinix.InfoPower.Hibernate.Dao;

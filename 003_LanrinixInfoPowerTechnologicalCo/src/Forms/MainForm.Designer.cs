@@ -1,5 +1,4 @@
 using Lanrinix.InfoPower.Hibernate.Objects;
-using Lanrinix.InfoPower.TechnologicalConnection.DataObjects;
 namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
 {
     partial class MainForm

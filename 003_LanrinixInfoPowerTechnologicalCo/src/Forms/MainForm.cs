@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Lanrinix.InfoPower.Hibernate;
 using Lanrinix.InfoPower.Hibernate.Dao;
 using Lanrinix.InfoPower.Hibernate.Objects;
-using Lanrinix.InfoPower.Hibernate.Objects.UI.Forms.ProjectorForms;
 using NHibernate;
 
 namespace Lanrinix.InfoPower.TechnologicalConnection.Forms

@@ -1,5 +1,4 @@
 using LanrinixControls;
-using Lanrinix.InfoPower.Form.Abstract;
 using Lanrinix.InfoPower.Hibernate.Objects;
 
 namespace Lanrinix.InfoPower.TechnologicalConnection.Forms

@@ -286,6 +286,38 @@ namespace LanrinixControls
             return attrs.Length > 0 ? attrs[0].DisplayName : info.Name;
         }
 
+        /// <summary>
+        /// Разметка таблицы gridName по умолчанию из ресурса .orc.xml типа владельца: элемент map
+        /// документа doc с элементами item (property, caption); null, если ресурс её не задаёт
+        /// </summary>
+        public static XmlNode GetDefaultMap(Type ownerType, string gridName, XmlDocument doc)
+        {
+            Type listedType = GetListedType(ownerType);
+            foreach (XmlNode controlNode in ReadResourceSettings(ownerType).ChildNodes)
+            {
+                if (controlNode.NodeType != XmlNodeType.Element ||
+                    Utils.GetAttributeValue(controlNode, "control") != gridName)
+                {
+                    continue;
+                }
+                XmlElement map = doc.CreateElement("map");
+                foreach (XmlNode item in Utils.FindChildNodeByName(controlNode, "map").ChildNodes)
+                {
+                    string property = item.NodeType == XmlNodeType.Element ? Utils.GetAttributeValue(item, "property") : null;
+                    if (string.IsNullOrEmpty(property))
+                    {
+                        continue;
+                    }
+                    XmlElement newItem = doc.CreateElement("item");
+                    newItem.SetAttribute("property", property);
+                    newItem.SetAttribute("caption", Utils.GetAttributeValue(item, "caption") ?? GetCaption(listedType, property));
+                    map.AppendChild(newItem);
+                }
+                return map;
+            }
+            return null;
+        }
+
         private static XmlNode ReadResourceSettings(Type ownerType)
         {
             string resource = ownerType.FullName + ".orc.xml";

@@ -1,16 +1,11 @@
-using Lanrinix.InfoPower.Helpers;
-using Lanrinix.InfoPower.Helpers.ConnectionStringHelper;
 using Lanrinix.InfoPower.Hibernate.Objects;
-using Lanrinix.InfoPower.TechnologicalConnection.Forms.Services;
 using LanrinixControls;
 using NHibernate;
 using System.ComponentModel;
 using System.Windows.Forms;
 using NHibernate.Linq;
-using Lanrinix.InfoPower.TechnologicalConnection.Forms.MainForm;
 using Lanrinix.InfoPower.TechnologicalConnection.Forms;
 using log4net;
-using Lanrinix.InfoPower.TechnologicalConnection.Forms.Services.ApplicationExecutionControlService;
 
 namespace Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls
 {
