@@ -53,6 +53,8 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             Assert.False(COMConnector.IsDeleteObject(1001));
             Assert.True(COMConnector.IsDeleteObject(1002));
             Assert.False(COMConnector.IsDeleteObject(1999));
+            // Unlike IsDeleteObject, GetPowerPlacement has no answer for a missing object.
+            Assert.Throws<NullReferenceException>(() => COMConnector.GetPowerPlacement(1999));
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Lanrinix.InfoPower.Connection;
 using Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls;
 using Lanrinix.InfoPower.Hibernate.Objects;
 

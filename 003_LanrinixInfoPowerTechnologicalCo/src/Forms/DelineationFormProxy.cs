@@ -1,8 +1,5 @@
 using LanrinixControls;
-using LanrinixControls.Forms;
-using Lanrinix.InfoPower.Hibernate.Data;
 using Lanrinix.InfoPower.Hibernate.Objects;
-using Lanrinix.NHibernate;
 
 namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
 {

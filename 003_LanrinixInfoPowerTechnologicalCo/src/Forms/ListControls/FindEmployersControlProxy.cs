@@ -1,6 +1,5 @@
 using Lanrinix.InfoPower.Hibernate.Objects;
 using Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls;
-using Lanrinix.InfoPower.TechnologicalConnection.Restrictions;
 
 namespace Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls
 {
