@@ -98,7 +98,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
                 "ON CONFLICT DO NOTHING", 7201, 7202, 7203);
             Choice choice = ChooseRow(0);
 
-            int value = COMConnector.SelectDictValue(PowerDictionaryConstants.pdCalcPeriod, "Расчётный период");
+            int value = COMConnector.SelectDictValue((PowerDictionaryConstants)186, "Расчётный период");
 
             Assert.Equal(7201, value);
             Assert.Equal("Расчётный период", choice.Caption);

@@ -11,11 +11,6 @@ namespace AlleRio
 {
     internal sealed class StandInDatabase
     {
-        private static readonly HashSet<string> NumericTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-        {
-            "smallint", "integer", "bigint", "numeric", "real", "double precision"
-        };
-
         private readonly PowerInfoSystemClass owner;
 
         public StandInDatabase(PowerInfoSystemClass owner)
@@ -88,17 +83,6 @@ namespace AlleRio
                 "id", objectId, "name", propertyName);
         }
 
-        public object GetObjectPropertyAt(int objectId, int index)
-        {
-            if (index < 0)
-            {
-                return null;
-            }
-            return ExecuteScalar(
-                "select property_value from allerio_object_properties where object_id = @id order by property_name offset @index limit 1",
-                "id", objectId, "index", index);
-        }
-
         /// <summary>
         /// Reads DescFieldName of the row of data set DSName (a table or view of the current schema)
         /// whose KeyFieldName equals the key. The names are looked up case-insensitively in
@@ -107,10 +91,6 @@ namespace AlleRio
         /// </summary>
         public object GetDictValue(string dataSetName, string keyFieldName, string descFieldName, int key)
         {
-            CheckName(dataSetName, "DSName");
-            CheckName(keyFieldName, "KeyFieldName");
-            CheckName(descFieldName, "DescFieldName");
-
             using (NpgsqlConnection connection = Open())
             {
                 string schema;
@@ -132,25 +112,14 @@ namespace AlleRio
                     }
                 }
 
-                string keyType;
-                string keyColumn = FindColumn(connection, schema, table, keyFieldName, "KeyFieldName", out keyType);
-                string descType;
-                string descColumn = FindColumn(connection, schema, table, descFieldName, "DescFieldName", out descType);
+                string keyColumn = FindColumn(connection, schema, table, keyFieldName, "KeyFieldName");
+                string descColumn = FindColumn(connection, schema, table, descFieldName, "DescFieldName");
 
-                bool numericKey = NumericTypes.Contains(keyType);
                 string sql = "select " + Quote(descColumn) + " from " + Quote(schema) + "." + Quote(table)
-                    + " where " + (numericKey ? Quote(keyColumn) + " = @key" : Quote(keyColumn) + "::text = @key")
-                    + " limit 1";
+                    + " where " + Quote(keyColumn) + "::text = @key limit 1";
                 using (var command = new NpgsqlCommand(sql, connection))
                 {
-                    if (numericKey)
-                    {
-                        command.Parameters.AddWithValue("key", key);
-                    }
-                    else
-                    {
-                        command.Parameters.AddWithValue("key", key.ToString(CultureInfo.InvariantCulture));
-                    }
+                    command.Parameters.AddWithValue("key", key.ToString(CultureInfo.InvariantCulture));
                     object value = command.ExecuteScalar();
                     return value is DBNull ? null : value;
                 }
@@ -214,10 +183,10 @@ namespace AlleRio
             }
         }
 
-        private static string FindColumn(NpgsqlConnection connection, string schema, string table, string name, string argument, out string dataType)
+        private static string FindColumn(NpgsqlConnection connection, string schema, string table, string name, string argument)
         {
             using (var command = new NpgsqlCommand(
-                "select column_name, data_type from information_schema.columns "
+                "select column_name from information_schema.columns "
                 + "where table_schema = @schema and table_name = @table and lower(column_name) = lower(@name) "
                 + "order by (column_name = @name) desc, column_name limit 1", connection))
             {
@@ -230,17 +199,8 @@ namespace AlleRio
                     {
                         throw new ArgumentException("Поле «" + name + "» не найдено в наборе данных «" + table + "».", argument);
                     }
-                    dataType = reader.GetString(1);
                     return reader.GetString(0);
                 }
-            }
-        }
-
-        private static void CheckName(string name, string argument)
-        {
-            if (string.IsNullOrWhiteSpace(name))
-            {
-                throw new ArgumentException("Не задано имя (" + argument + ").", argument);
             }
         }
 

@@ -110,23 +110,6 @@ namespace LanrinixControls
                             CriteriaProperty(crit, condition.Value), text, MatchMode.Anywhere));
                     }
                 }
-                else if (control is ComboBox)
-                {
-                    ComboBox combo = (ComboBox) control;
-                    if (combo.SelectedItem != null)
-                    {
-                        object value = string.IsNullOrEmpty(combo.ValueMember) ? combo.SelectedItem : combo.SelectedValue;
-                        crit.Add(Restrictions.Eq(CriteriaProperty(crit, condition.Value), value));
-                    }
-                }
-                else if (control is CheckBox)
-                {
-                    CheckBox check = (CheckBox) control;
-                    if (!check.ThreeState || check.CheckState != CheckState.Indeterminate)
-                    {
-                        crit.Add(Restrictions.Eq(CriteriaProperty(crit, condition.Value), check.Checked));
-                    }
-                }
                 else if (control is DateTimePicker)
                 {
                     DateTimePicker picker = (DateTimePicker) control;
@@ -135,15 +118,6 @@ namespace LanrinixControls
                         string property = CriteriaProperty(crit, condition.Value);
                         crit.Add(Restrictions.Ge(property, picker.Value.Date));
                         crit.Add(Restrictions.Lt(property, picker.Value.Date.AddDays(1)));
-                    }
-                }
-                else if (control is NumericUpDown)
-                {
-                    NumericUpDown numeric = (NumericUpDown) control;
-                    if (numeric.Text.Trim().Length > 0)
-                    {
-                        crit.Add(Restrictions.Eq(CriteriaProperty(crit, condition.Value),
-                            ConvertToPropertyType(numeric.Value, condition.Value)));
                     }
                 }
             }
@@ -160,27 +134,6 @@ namespace LanrinixControls
                 {
                     control.Text = string.Empty;
                 }
-                else if (control is ComboBox)
-                {
-                    ComboBox combo = (ComboBox) control;
-                    combo.SelectedIndex = -1;
-                    if (combo.DropDownStyle != ComboBoxStyle.DropDownList)
-                    {
-                        combo.Text = string.Empty;
-                    }
-                }
-                else if (control is CheckBox)
-                {
-                    CheckBox check = (CheckBox) control;
-                    if (check.ThreeState)
-                    {
-                        check.CheckState = CheckState.Indeterminate;
-                    }
-                    else
-                    {
-                        check.Checked = false;
-                    }
-                }
                 else if (control is DateTimePicker)
                 {
                     DateTimePicker picker = (DateTimePicker) control;
@@ -188,10 +141,6 @@ namespace LanrinixControls
                     {
                         picker.Checked = false;
                     }
-                }
-                else if (control is NumericUpDown)
-                {
-                    control.Text = string.Empty;
                 }
                 else
                 {
@@ -411,19 +360,6 @@ namespace LanrinixControls
                 Utils.CreateAliases(crit, associationPath, names[i]);
             }
             return names[names.Length - 2] + "." + names[names.Length - 1];
-        }
-
-        private object ConvertToPropertyType(decimal value, string path)
-        {
-            string property = path;
-            Type owner = objectType == null ? null : GetLowLevelObjectType(objectType, ref property);
-            PropertyInfo info = owner == null ? null : GetPropertyByName(owner, property);
-            if (info == null)
-            {
-                return value;
-            }
-            Type type = Nullable.GetUnderlyingType(info.PropertyType) ?? info.PropertyType;
-            return type.IsPrimitive ? Convert.ChangeType(value, type) : value;
         }
     }
 }
