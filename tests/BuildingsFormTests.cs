@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -66,23 +67,54 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
         }
 
         [Fact]
-        public void ShowOpensTheEditorAndTheSavedBuildingRefreshesItsRow()
+        public void AfterTheDeleteQuestionShowOpensAModalEditorAndTheSavedBuildingRefreshesItsRow()
         {
             int id = InsertBuilding(token + " Школа", "Томск", "Ленина", "5");
             var form = FormDriver.Show(new BuildingsForm());
             Find(form);
             var grid = FormDriver.Find<DataGridView>(form, "dataGridView");
             grid.CurrentCell = grid.Rows[0].Cells[0];
+            FormDriver.AnswerMessageBox(DialogResult.No);
+            FormDriver.ToolStripItem(form, "toolStrip", "btnDel").PerformClick();
+            BuildingForm editor = null;
+            bool modal = false, idReadOnly = false;
+            FormDriver.WhenOpen<BuildingForm>(f => true, f =>
+            {
+                editor = f;
+                modal = f.Modal;
+                object building = FormDriver.Find<PropertyGrid>(f, "propertyGrid").SelectedObject;
+                PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(building);
+                idReadOnly = properties["ID"].IsReadOnly;
+                properties["Name"].SetValue(building, token + " Гимназия");
+                FormDriver.Find<Button>(f, "btnSave").PerformClick();
+            });
 
             FormDriver.ToolStripItem(form, "toolStrip", "btnShow").PerformClick();
-            var editor = FormDriver.WaitForForm<BuildingForm>();
-            object building = FormDriver.Find<PropertyGrid>(editor, "propertyGrid").SelectedObject;
-            System.ComponentModel.TypeDescriptor.GetProperties(building)["Name"].SetValue(building, token + " Гимназия");
-            FormDriver.Find<Button>(editor, "btnSave").PerformClick();
-            FormDriver.WaitUntil(() => editor.IsDisposed, "закрытие редактора");
 
+            Assert.True(modal);
+            Assert.True(idReadOnly);
+            Assert.Equal("Здание: " + token + " Школа", editor.Text);
             Assert.Equal(token + " Гимназия", grid.Rows[0].Cells[0].Value);
             Assert.Equal(token + " Гимназия", TestDatabase.Scalar("SELECT Name FROM Buildings WHERE ID = @p0", id));
+        }
+
+        [Fact]
+        public void ARowWhoseBuildingIsGoneStaysOutOfTheListAfterAColumnChange()
+        {
+            int gone = InsertBuilding(token + " Склад", "Томск", "Мира", "1");
+            InsertBuilding(token + " Гараж", "Томск", "Мира", "3");
+            var form = FormDriver.Show(new BuildingsForm());
+            Find(form);
+            var grid = FormDriver.Find<DataGridView>(form, "dataGridView");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((Building) r.Tag).ID == gone).Cells[0];
+            TestDatabase.Execute("DELETE FROM Buildings WHERE ID = @p0", gone);
+            FormDriver.AnswerMessageBox(DialogResult.OK);
+            FormDriver.ToolStripItem(form, "toolStrip", "btnShow").PerformClick();
+            FormDriver.WhenOpen<EditDataGridViewMapForm>(f => true, dialog => FormDriver.Find<Button>(dialog, "btnOK").PerformClick());
+
+            FormDriver.Field<ToolStripMenuItem>(form, "tsmiTakeColoumns").PerformClick();
+
+            Assert.Equal(new[] { token + " Гараж" }, Names(form));
         }
 
         [Fact]

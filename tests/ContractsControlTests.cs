@@ -71,12 +71,14 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             var grid = FormDriver.Find<DataGridView>(form, "dataGridView");
             grid.CurrentCell = grid.Rows[0].Cells[0];
 
+            FormDriver.WhenOpen<BaseEditorFormGeneric<TCContract>>(f => true, editor =>
+            {
+                var contract = (TCContract) FormDriver.Find<PropertyGrid>(editor, "propertyGrid").SelectedObject;
+                contract.Number = token + "-изм";
+                FormDriver.Find<Button>(editor, "btnSave").PerformClick();
+            });
+
             FormDriver.ToolStripItem(form, "toolStrip", "btnShow").PerformClick();
-            var editor = FormDriver.WaitForForm<BaseEditorFormGeneric<TCContract>>();
-            var contract = (TCContract) FormDriver.Find<PropertyGrid>(editor, "propertyGrid").SelectedObject;
-            contract.Number = token + "-изм";
-            FormDriver.Find<Button>(editor, "btnSave").PerformClick();
-            FormDriver.WaitUntil(() => editor.IsDisposed, "закрытие редактора");
 
             Assert.Equal(token + "-изм", grid.Rows[0].Cells[0].Value);
             Assert.Equal(token + "-изм", TestDatabase.Scalar("SELECT Number FROM TCContracts WHERE ID = @p0", id));

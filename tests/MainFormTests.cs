@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -53,17 +54,20 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             Assert.Equal(new[] { "Версия: 1.0.0.0", "AlleRio:3.5.38" }, StatusTexts(form));
         }
 
-        [Fact]
-        public void TheNeededVersionIsShownInRedWhenTheSettingsRowAsksForMore()
+        [Theory]
+        [InlineData("0.9.5", false)]
+        [InlineData("2.0.0", true)]
+        public void TheNeededVersionIsShownInRedOnlyWhenTheSettingsRowAsksForMore(string needed, bool shown)
         {
-            TestDatabase.Execute("UPDATE Settings SET Version = '1.2.0' WHERE Name = 'Power.TechnologicalConnection'");
+            TestDatabase.Execute("UPDATE Settings SET Version = @p0 WHERE Name = 'Power.TechnologicalConnection'", needed);
             try
             {
                 MainForm form = Start();
 
-                ToolStripItem warning = FormDriver.Find<StatusStrip>(form, "statusStrip1").Items.Cast<ToolStripItem>()
-                    .Single(i => i.Text == "Необходима версия: 1.2.0");
-                Assert.Equal(Color.Red, warning.ForeColor);
+                ToolStripItem[] warnings = FormDriver.Find<StatusStrip>(form, "statusStrip1").Items.Cast<ToolStripItem>()
+                    .Where(i => i.Text == "Необходима версия: " + needed).ToArray();
+                Assert.Equal(shown, warnings.Length == 1);
+                Assert.All(warnings, w => Assert.Equal(Color.Red, w.ForeColor));
             }
             finally
             {
@@ -136,6 +140,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             MainForm form = Start();
             object[][] acts = null;
             Act opened = null;
+            string title = null, execution = null;
 
             OnScreen<ActsForm, bool>(Tool(form, "toolStrip2", "tsbAct"), f =>
             {
@@ -150,15 +155,21 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
                 acts = Rows(actsList);
 
                 Grid(actsList).CurrentCell = Grid(actsList).Rows[0].Cells[0];
+                FormDriver.WhenOpen<ActFormProxy>(e => true, editor =>
+                {
+                    title = editor.Text;
+                    opened = (Act) FormDriver.Find<PropertyGrid>(editor, "propertyGrid").SelectedObject;
+                    execution = TypeDescriptor.GetProperties(opened)["TCApplicationExecution"].Converter.ConvertToString(opened.TCApplicationExecution);
+                    editor.Close();
+                });
                 FormDriver.ToolStripItem(actsList, "toolStrip", "btnShow").PerformClick();
-                var editor = FormDriver.WaitForForm<ActFormProxy>();
-                opened = (Act) FormDriver.Find<PropertyGrid>(editor, "propertyGrid").SelectedObject;
-                editor.Close();
                 return true;
             });
 
             Assert.Equal(new[] { new object[] { token + "-А2", Day } }, acts);
             Assert.Equal(token + "-А2", opened.Number);
+            Assert.Equal("Акт: " + token + "-А2", title);
+            Assert.Equal(token + "-З2", execution);
         }
 
         [Fact]
@@ -184,6 +195,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
                 "INSERT INTO TCWorkTypeCosts (Description, CostSum, CostMaterial, CostMechanical) VALUES ('Кабель до 1 кВ', 1500, 900, 100) RETURNING ID");
             TestDatabase.Execute("INSERT INTO TCSpecItems (SpecID, WorkTypeID, CostID) VALUES (@p0, @p1, @p2)", spec, workType, cost);
             MainForm form = Start();
+            Assert.NotEqual(ToolStripItemPlacement.None, Menu(form, "mniInvest").Placement);
 
             object[][] items = OnScreen<InvestForm, object[][]>(Menu(form, "mniInvest"), f => Find(f, "txtSpec", token));
 

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 using NHibernate;
 
@@ -33,6 +34,12 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             InitializeComponent();
             this.obj = obj;
             propertyGrid.SelectedObject = obj;
+            // Заголовок: вид объекта (DisplayName класса) и его наименование или номер
+            Text = ((DisplayNameAttribute) TypeDescriptor.GetAttributes(typeof(T))[typeof(DisplayNameAttribute)]).DisplayName;
+            if (obj != null && obj.ToString() != string.Empty)
+            {
+                Text += ": " + obj;
+            }
         }
 
         /// <summary>

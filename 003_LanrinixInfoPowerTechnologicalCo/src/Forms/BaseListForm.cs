@@ -93,8 +93,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                 }
                 if ( index != -1 )
                 {
-                    // Only the grid row is removed; viewedObjects keeps the item, so list
-                    // positions and grid rows drift apart after this.
+                    viewedObjects.RemoveAt(index);
                     dataGridView.Rows.RemoveAt(index);
                 }
             }
@@ -536,6 +535,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                 if ( item == null )
                 {
                     MessageBox.Show("Объект был удалён из системы");
+                    viewedObjects.RemoveAt(dataGridView.CurrentRow.Index);
                     dataGridView.Rows.Remove(dataGridView.CurrentRow);
                     return;
                 }
@@ -548,6 +548,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                 catch(UnresolvableObjectException)
                 {
                     MessageBox.Show("Объект был удалён из системы");
+                    viewedObjects.RemoveAt(dataGridView.CurrentRow.Index);
                     dataGridView.Rows.Remove(dataGridView.CurrentRow);
                     return;
                 }
@@ -556,7 +557,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                 // is reached.
                 BaseEditorFormGeneric<THibernate> frm = GetEditForm(item);
                 frm.FormClosing += editForm_FormClosing;
-                frm.Show(this);
+                frm.ShowDialog(this);
             }
         }
 

@@ -22,13 +22,11 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
         public BuildingForm(int id)
             : base(id)
         {
-            Text = "Здание";
         }
 
         public BuildingForm(Building building)
             : base(building)
         {
-            Text = "Здание";
         }
     }
 }

@@ -71,6 +71,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             // mnMain
             // 
             this.mnMain.Enabled = false;
+            this.mnMain.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.mnMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mniHousings,
             this.mniConsumingObjects,

@@ -95,7 +95,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             // Power.TechnologicalConnection.
             var setting = Program.InfoPowerRepository.Session.Get<Setting>("Power.TechnologicalConnection");
             var needVersion = new Version(setting.Version);
-            if (version.Major < needVersion.Major || version.Minor < needVersion.Minor || version.Build < needVersion.Build)
+            if (version < needVersion)
             {
                 var lbMessage = new ToolStripStatusLabel("Необходима версия: " + needVersion.ToString());
                 lbMessage.ForeColor = Color.Red;

@@ -6,8 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// <summary>
     /// An act of connection, drawn up while an application is executed.
     /// </summary>
+    [DisplayName("Акт")]
     public class Act
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Номер")]
@@ -20,5 +22,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
         /// The execution of the application this act belongs to.
         /// </summary>
         public virtual TCApplicationExecution TCApplicationExecution { get; set; }
+
+        public override string ToString()
+        {
+            return Number ?? string.Empty;
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// </summary>
     public class AddressBase
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Населённый пункт")]

@@ -2,8 +2,10 @@ using System.ComponentModel;
 
 namespace Lanrinix.InfoPower.Hibernate.Objects
 {
+    [DisplayName("Здание")]
     public class Building
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Наименование")]
@@ -11,5 +13,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
 
         [DisplayName("Адрес")]
         public virtual AddressBase Address { get; set; }
+
+        public override string ToString()
+        {
+            return Name ?? string.Empty;
+        }
     }
 }

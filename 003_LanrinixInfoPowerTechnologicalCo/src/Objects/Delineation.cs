@@ -6,8 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// <summary>
     /// A delineation of balance ownership and operational responsibility, with its stored document.
     /// </summary>
+    [DisplayName("Разграничение балансовой принадлежности")]
     public class Delineation
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Номер")]
@@ -17,5 +19,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
         public virtual DateTime Date { get; set; }
 
         public virtual StoreDocument StoreDocument { get; set; }
+
+        public override string ToString()
+        {
+            return Number ?? string.Empty;
+        }
     }
 }

@@ -2,8 +2,10 @@ using System.ComponentModel;
 
 namespace Lanrinix.InfoPower.Hibernate.Objects
 {
+    [DisplayName("Сотрудник")]
     public class Employee
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Фамилия")]
@@ -17,5 +19,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
 
         [DisplayName("Рабочий телефон")]
         public virtual string WorkingPhone { get; set; }
+
+        public override string ToString()
+        {
+            return Surname + " " + Initials;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     {
         [DisplayName("ФИО")]
         public virtual string Name { get; set; }
+
+        public override string ToString()
+        {
+            return Name ?? string.Empty;
+        }
     }
 }

@@ -6,5 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     {
         [DisplayName("Наименование")]
         public virtual string Name { get; set; }
+
+        public override string ToString()
+        {
+            return Name ?? string.Empty;
+        }
     }
 }

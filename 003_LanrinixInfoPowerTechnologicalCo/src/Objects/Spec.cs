@@ -7,8 +7,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// <summary>
     /// Technical conditions (ТУ) issued on an application, with the works they require.
     /// </summary>
+    [DisplayName("Технические условия")]
     public class Spec
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Номер")]
@@ -20,5 +22,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
         public virtual TCApplication TCApplication { get; set; }
 
         public virtual IList<SpecItem> Items { get; set; } = new List<SpecItem>();
+
+        public override string ToString()
+        {
+            return Number ?? string.Empty;
+        }
     }
 }

@@ -6,8 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// <summary>
     /// A work required by a spec, with its cost rate and parameter values.
     /// </summary>
+    [DisplayName("Работа по ТУ")]
     public class SpecItem
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         public virtual Spec Spec { get; set; }
@@ -32,6 +34,11 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
                     return param;
             }
             return null;
+        }
+
+        public override string ToString()
+        {
+            return WorkType == null ? string.Empty : WorkType.ToString();
         }
     }
 }

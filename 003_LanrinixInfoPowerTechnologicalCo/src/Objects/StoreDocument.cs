@@ -31,5 +31,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
         public virtual byte[] Data { get; set; }
 
         public virtual StoreDocumentType Type { get; set; }
+
+        public override string ToString()
+        {
+            return Name ?? string.Empty;
+        }
     }
 }

@@ -6,8 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// <summary>
     /// An application for technological connection.
     /// </summary>
+    [DisplayName("Заявка")]
     public class TCApplication
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Номер")]
@@ -24,5 +26,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
 
         [DisplayName("Заявитель")]
         public virtual LegalEntity LegalEntity { get; set; }
+
+        public override string ToString()
+        {
+            return Number ?? string.Empty;
+        }
     }
 }

@@ -6,8 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// <summary>
     /// An application taken into execution; its acts refer to it.
     /// </summary>
+    [DisplayName("Выполнение заявки")]
     public class TCApplicationExecution
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Заявка")]
@@ -15,5 +17,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
 
         [DisplayName("Дата начала")]
         public virtual DateTime Date { get; set; }
+
+        public override string ToString()
+        {
+            return TCApplication == null ? string.Empty : TCApplication.ToString();
+        }
     }
 }

@@ -6,8 +6,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
     /// <summary>
     /// A technological connection contract.
     /// </summary>
+    [DisplayName("Договор")]
     public class TCContract
     {
+        [ReadOnly(true)]
         public virtual int ID { get; set; }
 
         [DisplayName("Номер")]
@@ -15,5 +17,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
 
         [DisplayName("Дата")]
         public virtual DateTime Date { get; set; }
+
+        public override string ToString()
+        {
+            return Number ?? string.Empty;
+        }
     }
 }

@@ -17,5 +17,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
         /// The parameters, numbered by ItemID.CollectionItemNum (see Utils.GenerateItemNum).
         /// </summary>
         public virtual IList<WorkTypeParam> Params { get; set; } = new List<WorkTypeParam>();
+
+        public override string ToString()
+        {
+            return Name ?? string.Empty;
+        }
     }
 }

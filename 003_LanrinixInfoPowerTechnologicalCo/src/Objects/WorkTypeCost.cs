@@ -20,5 +20,10 @@ namespace Lanrinix.InfoPower.Hibernate.Objects
 
         [DisplayName("Стоимость механизмов")]
         public virtual decimal CostMechanical { get; set; }
+
+        public override string ToString()
+        {
+            return Description ?? string.Empty;
+        }
     }
 }

@@ -237,7 +237,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls
 
             BaseEditorFormGeneric<T> frm = editForm == null ? new BaseEditorFormGeneric<T>(item) : editForm(item);
             frm.FormClosing += editForm_FormClosing;
-            frm.Show(FindForm());
+            frm.ShowDialog(FindForm());
         }
 
         private void btnDel_Click(object sender, EventArgs e)
