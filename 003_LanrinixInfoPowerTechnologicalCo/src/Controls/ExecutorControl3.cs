@@ -50,7 +50,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Controls
                 };
                 dialog.Text = "Выбор сотрудника";
                 dialog.ClientSize = new Size(600, 400);
-                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.StartPosition = FormStartPosition.CenterScreen;
                 dialog.ShowIcon = false;
                 dialog.ShowInTaskbar = false;
                 dialog.Controls.Add(list);

@@ -145,7 +145,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Dialogs
             this.Name = "BaseChooseDialog";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Выбор объекта";
             this.ResumeLayout(false);
             this.PerformLayout();

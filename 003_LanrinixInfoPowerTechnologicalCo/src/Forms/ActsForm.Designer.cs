@@ -106,7 +106,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             this.ClientSize = new System.Drawing.Size(720, 640);
             this.Controls.Add(this.splitContainer);
             this.Name = "ActsForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Контроль выполнения";
             this.Load += new System.EventHandler(this.ActsForm_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ActsForm_FormClosing);

@@ -32,6 +32,10 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
         public BaseEditorFormGeneric(T obj)
         {
             InitializeComponent();
+            // Mono масштабирует внутренний список PropertyGrid сверх самой сетки; смена размера
+            // раскладывает сетку заново
+            propertyGrid.Width++;
+            propertyGrid.Width--;
             this.obj = obj;
             propertyGrid.SelectedObject = obj;
             // Заголовок: вид объекта (DisplayName класса) и его наименование или номер

@@ -184,7 +184,6 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             // BaseListForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(592, 450);
             this.Controls.Add(this.labelCountObjects);
             this.Controls.Add(this.lblCount);
@@ -192,7 +191,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             this.Controls.Add(this.grbConditions);
             this.Controls.Add(this.toolStrip);
             this.Name = "BaseListForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.toolStrip.ResumeLayout(false);
             this.toolStrip.PerformLayout();
             this.grbConditions.ResumeLayout(false);

@@ -14,6 +14,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             this.txtNumber = new System.Windows.Forms.TextBox();
             this.lblDate = new System.Windows.Forms.Label();
             this.dtpDate = new System.Windows.Forms.DateTimePicker();
+            this.ClientSize = new System.Drawing.Size(720, 450);
             this.grbConditions.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -62,7 +63,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             // 
             this.AcceptButton = this.btnFind;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.ClientSize = new System.Drawing.Size(720, 450);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "ConnectionApplicationListForm";
             this.Text = "Заявки на подключение";
             this.grbConditions.ResumeLayout(false);

@@ -14,6 +14,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             this.txtName = new System.Windows.Forms.TextBox();
             this.lblStreet = new System.Windows.Forms.Label();
             this.txtStreet = new System.Windows.Forms.TextBox();
+            this.ClientSize = new System.Drawing.Size(720, 450);
             this.grbConditions.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -60,7 +61,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             // 
             this.AcceptButton = this.btnFind;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.ClientSize = new System.Drawing.Size(720, 450);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "ConsumingObjectsFrm";
             this.Text = "Объекты электроснабжения";
             this.grbConditions.ResumeLayout(false);

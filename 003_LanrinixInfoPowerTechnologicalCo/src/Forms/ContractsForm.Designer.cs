@@ -48,7 +48,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             this.ClientSize = new System.Drawing.Size(720, 450);
             this.Controls.Add(this.contractsControl);
             this.Name = "ContractsForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Договоры";
             this.Load += new System.EventHandler(this.ContractsForm_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ContractsForm_FormClosing);

@@ -120,7 +120,7 @@ namespace LanrinixControls
             this.Name = "EditDataGridViewMapForm";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Выбор колонок";
             this.ResumeLayout(false);
             this.PerformLayout();

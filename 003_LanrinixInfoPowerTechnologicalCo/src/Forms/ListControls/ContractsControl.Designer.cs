@@ -14,6 +14,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls
             this.txtNumber = new System.Windows.Forms.TextBox();
             this.lblDate = new System.Windows.Forms.Label();
             this.dtpDate = new System.Windows.Forms.DateTimePicker();
+            this.Size = new System.Drawing.Size(720, 450);
             this.grbConditions.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -60,9 +61,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls
             // 
             // ContractsControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.Name = "ContractsControl";
-            this.Size = new System.Drawing.Size(720, 450);
             this.grbConditions.ResumeLayout(false);
             this.grbConditions.PerformLayout();
             this.ResumeLayout(false);
