@@ -211,6 +211,21 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             Assert.Null(Program.CurrentUserSettings.SelectSingleNode("//formSettings[@name='BuildingsForm']/control"));
         }
 
+        [Theory]
+        [InlineData(typeof(BuildingsForm))]
+        [InlineData(typeof(ContractsForm))]
+        public void TheListLiesInsideItsWindowAtTheDefaultSizeAndWhenLarger(Type screen)
+        {
+            var form = FormDriver.Show((Form) Activator.CreateInstance(screen));
+            AssertInside(form);
+
+            form.Size = new Size(form.Width + 200, form.Height + 150);
+            Application.DoEvents();
+
+            AssertInside(form);
+            Assert.InRange(form.ClientSize.Width - FormDriver.Find<DataGridView>(form, "dataGridView").Right, 0, 10);
+        }
+
         [Fact]
         public void WindowSizeIsKeptInTheUserSettings()
         {
@@ -235,6 +250,16 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             var find = FormDriver.Find<Button>(form, "btnFind");
             find.PerformClick();
             FormDriver.WaitUntil(() => find.Enabled, "обновление списка");
+        }
+
+        private static void AssertInside(Control parent)
+        {
+            foreach (Control control in parent.Controls.Cast<Control>().Where(c => c.Visible))
+            {
+                Assert.True(parent.ClientRectangle.Contains(control.Bounds),
+                    control.Name + " " + control.Bounds + " вне " + parent.Name + " " + parent.ClientSize);
+                AssertInside(control);
+            }
         }
 
         private static string[] Names(BuildingsForm form)
