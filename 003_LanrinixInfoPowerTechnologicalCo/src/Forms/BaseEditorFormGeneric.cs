@@ -40,9 +40,10 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             propertyGrid.SelectedObject = obj;
             // Заголовок: вид объекта (DisplayName класса) и его наименование или номер
             Text = ((DisplayNameAttribute) TypeDescriptor.GetAttributes(typeof(T))[typeof(DisplayNameAttribute)]).DisplayName;
-            if (obj != null && obj.ToString() != string.Empty)
+            string name = obj == null ? string.Empty : obj.ToString();
+            if (name != string.Empty)
             {
-                Text += ": " + obj;
+                Text += ": " + name;
             }
         }
 
