@@ -99,6 +99,32 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
         }
 
         [Fact]
+        public void AfterAFailedSaveTheEditorSavesTheCorrectedBuilding()
+        {
+            int id = InsertBuilding(token + " Школа", "Томск", "Ленина", "5");
+            var form = FormDriver.Show(new BuildingsForm());
+            Find(form);
+            FormDriver.WhenOpen<BuildingForm>(f => true, f =>
+            {
+                object building = FormDriver.Find<PropertyGrid>(f, "propertyGrid").SelectedObject;
+                PropertyDescriptor name = TypeDescriptor.GetProperties(building)["Name"];
+                name.SetValue(building, new string('Я', 256));
+                FormDriver.AnswerMessageBox(DialogResult.OK);
+                FormDriver.Find<Button>(f, "btnSave").PerformClick();
+                name.SetValue(building, token + " Гимназия");
+                using (FormDriver.AnswerMessageBox(DialogResult.OK))
+                    FormDriver.Find<Button>(f, "btnSave").PerformClick();
+                // A second failure leaves the editor open
+                if (f.EditObject == null)
+                    f.Close();
+            });
+
+            FormDriver.ToolStripItem(form, "toolStrip", "btnShow").PerformClick();
+
+            Assert.Equal(token + " Гимназия", TestDatabase.Scalar("SELECT Name FROM Buildings WHERE ID = @p0", id));
+        }
+
+        [Fact]
         public void ARowWhoseBuildingIsGoneStaysOutOfTheListAfterAColumnChange()
         {
             int gone = InsertBuilding(token + " Склад", "Томск", "Мира", "1");
@@ -110,6 +136,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             TestDatabase.Execute("DELETE FROM Buildings WHERE ID = @p0", gone);
             FormDriver.AnswerMessageBox(DialogResult.OK);
             FormDriver.ToolStripItem(form, "toolStrip", "btnShow").PerformClick();
+            Assert.Equal("1", FormDriver.Find<Label>(form, "labelCountObjects").Text);
             FormDriver.WhenOpen<EditDataGridViewMapForm>(f => true, dialog => FormDriver.Find<Button>(dialog, "btnOK").PerformClick());
 
             FormDriver.Field<ToolStripMenuItem>(form, "tsmiTakeColoumns").PerformClick();

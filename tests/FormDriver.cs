@@ -51,9 +51,10 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
         }
 
         /// <summary>
-        /// Calls act on the first visible open form that matches, once, as soon as it is there
+        /// Calls act on the first visible open form that matches, once, as soon as it is there;
+        /// disposing the returned timer calls it off
         /// </summary>
-        public static void WhenOpen<T>(Func<T, bool> match, Action<T> act) where T : Form
+        public static System.Windows.Forms.Timer WhenOpen<T>(Func<T, bool> match, Action<T> act) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
@@ -67,14 +68,15 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
         /// Answers the next message box
         /// </summary>
-        public static void AnswerMessageBox(DialogResult answer)
+        public static System.Windows.Forms.Timer AnswerMessageBox(DialogResult answer)
         {
-            WhenOpen<Form>(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = answer);
+            return WhenOpen<Form>(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = answer);
         }
 
         public static T Find<T>(Control owner, string name) where T : Control

@@ -20,7 +20,7 @@ namespace AlleRio
         {
             Name = "SelectionDialog";
             Text = caption;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             FormBorderStyle = FormBorderStyle.Sizable;
             MinimizeBox = false;
             MaximizeBox = false;

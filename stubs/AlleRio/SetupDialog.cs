@@ -33,7 +33,7 @@ namespace AlleRio
         {
             Name = "SetupDialog";
             Text = "Настройка AlleRio";
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MinimizeBox = false;
             MaximizeBox = false;

@@ -66,6 +66,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             catch (Exception ex)
             {
                 Program.InfoPowerRepository.RollbackTransaction();
+                Program.InfoPowerRepository.Session.Clear();
                 Program.TCLog.Log("Не удалось сохранить объект", LogLevel.Error, true, ex);
                 return;
             }

@@ -95,6 +95,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                 {
                     viewedObjects.RemoveAt(index);
                     dataGridView.Rows.RemoveAt(index);
+                    labelCountObjects.Text = dataGridView.Rows.Count.ToString();
                 }
             }
         }
@@ -537,6 +538,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                     MessageBox.Show("Объект был удалён из системы");
                     viewedObjects.RemoveAt(dataGridView.CurrentRow.Index);
                     dataGridView.Rows.Remove(dataGridView.CurrentRow);
+                    labelCountObjects.Text = dataGridView.Rows.Count.ToString();
                     return;
                 }
                 try
@@ -550,6 +552,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                     MessageBox.Show("Объект был удалён из системы");
                     viewedObjects.RemoveAt(dataGridView.CurrentRow.Index);
                     dataGridView.Rows.Remove(dataGridView.CurrentRow);
+                    labelCountObjects.Text = dataGridView.Rows.Count.ToString();
                     return;
                 }
 

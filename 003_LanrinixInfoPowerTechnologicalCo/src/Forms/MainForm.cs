@@ -206,6 +206,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
 
         private void tsbStage_Click(object sender, EventArgs e)
         {
+            toolStrip1.OverflowButton.HideDropDown();
             var form = new StageForm();
             form.ShowDialog();
         }
@@ -224,6 +225,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
 
         private void tsbConnect_Click(object sender, EventArgs e)
         {
+            toolStrip2.OverflowButton.HideDropDown();
             var form = new ConnectionApplicationListForm();
             form.ShowDialog();
         }

@@ -232,6 +232,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms.ListControls
                 MessageBox.Show("Объект был удалён из системы");
                 viewedObjects.RemoveAt(dataGridView.CurrentRow.Index);
                 dataGridView.Rows.Remove(dataGridView.CurrentRow);
+                labelCountObjects.Text = dataGridView.Rows.Count.ToString();
                 return;
             }
 
