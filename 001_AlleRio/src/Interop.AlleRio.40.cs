@@ -8,7 +8,7 @@ namespace AlleRio {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerPreventerClass))]
-    [System.Runtime.InteropServices.GuidAttribute("64110102-170B-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.GuidAttribute("64110103-170B-11D7-A13A-0050BF5A903A")]
     public interface PowerPreventer : IPowerPreventer {
     }
     
