@@ -13,7 +13,7 @@ namespace AlleRio {
 	/// PowerSupport is simple poWork Object
 	/// </summary>
 	[System.Runtime.InteropServices.ComConversionLoss()]
-	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	[System.Runtime.InteropServices.GuidAttribute("B7E3F90E-2959-4293-98B7-5BBBB2F8C1AC")]
 	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IPowerSupport {
@@ -440,8 +440,8 @@ namespace AlleRio {
 		
 		/// <summary>
 		/// Each DispId here must match the one on IPowerSupport. IPowerSupport is declared
-		/// InterfaceIsIUnknown, so calls bind through the vtable in interface declaration order.
-		/// Reordering or inserting members in that interface shifts every later slot and calls the
+		/// InterfaceIsIDispatch, so calls are dispatched by DispId rather than by vtable slot.
+		/// A mismatched DispId calls the
 		/// wrong native method.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
