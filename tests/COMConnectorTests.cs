@@ -32,6 +32,17 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
         }
 
         [Fact]
+        public void AFailedInitIsTriedAgainOnTheNextAccess()
+        {
+            HostFixture.Reset("Sybase");
+            Exception error = Assert.Throws<Exception>(() => COMConnector.PIS);
+            Assert.Equal("Ошибка инициализации модуля PowerInfoSystem", error.Message);
+
+            TestDatabase.WriteSettings("PostgreSQL", false);
+            Assert.Equal("PostgreSQL", COMConnector.ServerType);
+        }
+
+        [Fact]
         public void DictionaryValueIsReadFromTheNamedDataSet()
         {
             HostFixture.Reset();

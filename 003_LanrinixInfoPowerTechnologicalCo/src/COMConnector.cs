@@ -29,6 +29,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
                     }
                     catch (Exception ex)
                     {
+                        pis = null;
                         throw new Exception("Ошибка инициализации модуля PowerInfoSystem", ex);
                     }
                 }
