@@ -251,8 +251,11 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
         public void NumberedDictionaryParameterGivesTheHostsDescription()
         {
             SpecItem item = LoadSpecItem(InsertChain("Individual", "Иванов И. И.").Item);
+            int unchosen = InsertChain("Individual", "Иванов И. И.").Item;
+            TestDatabase.Execute("UPDATE TCSpecItemParams SET ParamValue = NULL WHERE SpecItemID = @p0 AND CollectionItemNum = 2", unchosen);
 
             Assert.Equal("напряжением 10 кВ", Utils.ParseSpecItemTemplate(item, "напряжением {2}"));
+            Assert.Equal("напряжением ", Utils.ParseSpecItemTemplate(LoadSpecItem(unchosen), "напряжением {2}"));
         }
 
         [Fact]

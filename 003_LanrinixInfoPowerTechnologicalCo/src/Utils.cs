@@ -689,11 +689,15 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
                             }
                             else if (param.Id.WorkTypeParam.ParamClass == (short)DataClass.Dictonary)
                             {
-                                DictItem item1 = new DictItem(param.Id.WorkTypeParam.RefTypeID.Value,
-                                    int.Parse(param.ParamValue));
-                                if (item1 != null)
+                                int dictItemID;
+                                if (int.TryParse(param.ParamValue, out dictItemID))
                                 {
-                                    return item1.Description;
+                                    DictItem item1 = new DictItem(param.Id.WorkTypeParam.RefTypeID.Value,
+                                        dictItemID);
+                                    if (item1 != null)
+                                    {
+                                        return item1.Description;
+                                    }
                                 }
                             }
                             else
