@@ -1004,7 +1004,7 @@ namespace AlleRio {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(PowerPreventerNewClass))]
-    [System.Runtime.InteropServices.GuidAttribute("C021D7A0-170D-11D7-A13A-0050BF5A903A")]
+    [System.Runtime.InteropServices.GuidAttribute("C021D7A1-170D-11D7-A13A-0050BF5A903A")]
     public interface PowerPreventerNew : IPowerPreventerNew {
     }
     

@@ -1,7 +1,7 @@
 namespace AlleRio {
 
 	/// PowerSupportClass
-	[System.Runtime.InteropServices.GuidAttribute("64110086-170B-11D7-A13A-0050BF5A903A")]
+	[System.Runtime.InteropServices.GuidAttribute("64110085-170B-11D7-A13A-0050BF5A903A")]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.CoClassAttribute(typeof(PowerSupportClass))]
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -429,7 +429,7 @@ namespace AlleRio {
 	
 	/// <summary>
 	/// Runtime-callable wrapper for the COM coclass with this GUID. The CoClass attribute on
-	/// PowerSupport maps "new PowerSupport()" to this class, so the two GUIDs must stay equal.
+	/// PowerSupport maps "new PowerSupport()" to this class.
 	/// Every extern body is supplied by COM interop at run time. Each call goes to the native
 	/// object, so COM errors surface as COMException.
 	/// </summary>
@@ -909,7 +909,7 @@ namespace AlleRio {
 	}
 	
 	/// PowerSupportInsulatorClass
-	[System.Runtime.InteropServices.GuidAttribute("6411009C-170B-11D7-A13A-0050BF5A903A")]
+	[System.Runtime.InteropServices.GuidAttribute("6411009B-170B-11D7-A13A-0050BF5A903A")]
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.CoClassAttribute(typeof(PowerSupportInsulatorClass))]
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -941,8 +941,8 @@ namespace AlleRio {
 #endif
 	
 	/// <summary>
-	/// Runtime-callable wrapper for the insulator coclass. Its GUID must equal the one on the
-	/// PowerSupportInsulator interface for the CoClass mapping to work.
+	/// Runtime-callable wrapper for the insulator coclass, which the CoClass attribute on the
+	/// PowerSupportInsulator interface maps "new PowerSupportInsulator()" to.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.GuidAttribute("6411009C-170B-11D7-A13A-0050BF5A903A")]
@@ -967,7 +967,7 @@ namespace AlleRio {
 	
 	/// PowerSupportInsulatorCollectionClass
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-	[System.Runtime.InteropServices.GuidAttribute("4275F4F0-170B-11D7-A13A-0050BF5A903A")]
+	[System.Runtime.InteropServices.GuidAttribute("6402000D-170B-11D7-A13A-0050BF5A903A")]
 	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.CoClassAttribute(typeof(PowerSupportInsulatorCollectionClass))]
 	[System.Runtime.InteropServices.ComImport()]
@@ -1059,8 +1059,7 @@ namespace AlleRio {
 	
 	/// <summary>
 	/// Runtime-callable wrapper for the insulator collection. The collection uses a cursor: one
-	/// record pointer moved by First, Next, Prior, Last and MoveBy. Its GUID must equal that of
-	/// PowerSupportInsulatorCollection.
+	/// record pointer moved by First, Next, Prior, Last and MoveBy.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

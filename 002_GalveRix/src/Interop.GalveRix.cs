@@ -157,11 +157,10 @@ namespace GalveRix
     }
     
     /// <summary>
-    /// Through CoClass, "new DocToolbar()" creates DocToolbarClass, which shares this Guid.
-    /// Changing either Guid breaks that pairing.
+    /// Through CoClass, "new DocToolbar()" creates DocToolbarClass.
     /// </summary>
     [CoClass(typeof(DocToolbarClass))]
-    [Guid("600D0018-170B-11D7-A13A-0050BF5A903A")]
+    [Guid("600D0017-170B-11D7-A13A-0050BF5A903A")]
     [ComImport()]
     public interface DocToolbar : IDocToolbar
     {
@@ -193,7 +192,7 @@ namespace GalveRix
     }
     
     [CoClass(typeof(UserToolbarClass))]
-    [Guid("600D001A-170B-11D7-A13A-0050BF5A903A")]
+    [Guid("600D0019-170B-11D7-A13A-0050BF5A903A")]
     [ComImport()]
     public interface UserToolbar : IUserToolbar, IDocToolbar
     {
@@ -249,7 +248,7 @@ namespace GalveRix
     }
     
     [CoClass(typeof(DocToolbarsClass))]
-    [Guid("600D001E-170B-11D7-A13A-0050BF5A903A")]
+    [Guid("600D001D-170B-11D7-A13A-0050BF5A903A")]
     [ComImport()]
     public interface DocToolbars : IDocToolbars
     {
