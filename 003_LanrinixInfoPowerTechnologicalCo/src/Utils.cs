@@ -692,11 +692,11 @@ namespace Lanrinix.InfoPower.TechnologicalConnection
                                 int dictItemID;
                                 if (int.TryParse(param.ParamValue, out dictItemID))
                                 {
-                                    DictItem item1 = new DictItem(param.Id.WorkTypeParam.RefTypeID.Value,
+                                    DictItem dictItem = new DictItem(param.Id.WorkTypeParam.RefTypeID.Value,
                                         dictItemID);
-                                    if (item1 != null)
+                                    if (dictItem != null)
                                     {
-                                        return item1.Description;
+                                        return dictItem.Description;
                                     }
                                 }
                             }
