@@ -149,10 +149,21 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
         {
             int gone = InsertBuilding(token + " Склад", "Томск", "Мира", "1");
             int kept = InsertBuilding(token + " Гараж", "Томск", "Мира", "3");
+            // A list closed before the delete, opened modally as the main window opens it
+            var closed = new BuildingsForm();
+            FormDriver.WhenOpen<BuildingsForm>(f => f == closed, f => { Find(f); f.Close(); });
+            closed.ShowDialog();
             var first = FormDriver.Show(new BuildingsForm());
             Find(first);
             var other = FormDriver.Show(new BuildingsForm());
             Find(other);
+            // A delete pressed while the list is being refreshed is not carried out
+            var find = FormDriver.Find<Button>(first, "btnFind");
+            find.PerformClick();
+            using (FormDriver.AnswerMessageBox(DialogResult.Yes))
+                FormDriver.ToolStripItem(first, "toolStrip", "btnDel").PerformClick();
+            FormDriver.WaitUntil(() => find.Enabled, "обновление списка");
+            Assert.Equal(2L, TestDatabase.Scalar("SELECT count(*) FROM Buildings WHERE Name LIKE @p0", token + "%"));
             var grid = FormDriver.Find<DataGridView>(first, "dataGridView");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((Building) r.Tag).ID == gone).Cells[0];
 
@@ -163,6 +174,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Tests
             Assert.Equal("1", FormDriver.Find<Label>(first, "labelCountObjects").Text);
             Assert.Equal(0L, TestDatabase.Scalar("SELECT count(*) FROM Buildings WHERE ID = @p0", gone));
             Assert.Equal(new[] { token + " Гараж" }, Names(other));
+            Assert.Equal(2, Names(closed).Length);
         }
 
         [Fact]

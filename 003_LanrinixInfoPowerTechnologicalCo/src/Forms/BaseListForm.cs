@@ -63,8 +63,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             // Runs in design mode too, so the designer shows empty condition controls.
             ObjectReflector.ClearControl(grbConditions);
 
-            // The subscription is never removed here, so the static event keeps this form
-            // reachable after it closes.
+            // Removed again when the form closes, so the static event does not keep it.
             Program.ObjectChange +=
                 new Program.ObjectSaveEventHandler(Program_ObjectChange);
         }
@@ -334,9 +333,9 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             ReadXmlSetting(out doc, out node, out controlNode);
             if ( controlNode == null )
             {
-                // With no saved layout, the editor starts from the embedded default, which is null
-                // when the resource does not list this grid.
-                node = GetDefaultMap(doc);
+                // With no saved layout, the editor starts from the embedded default, or from the
+                // empty map when the resource does not list this grid.
+                node = GetDefaultMap(doc) ?? node;
             }
             EditDataGridViewMapForm frm = new EditDataGridViewMapForm(typeof(THibernate), ref node);
             if ( frm.ShowDialog() == DialogResult.OK )
@@ -526,8 +525,9 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
         /// </summary>
         private void btnShow_Click(object sender, EventArgs e)
         {
-            // In choose mode the editor is not opened.
-            if ( !chooseMode && dataGridView.Rows.Count > 0 )
+            // In choose mode, or while the refresh worker uses the session, the editor is not
+            // opened.
+            if ( !chooseMode && dataGridView.Rows.Count > 0 && !backgroundRefresh.IsBusy )
             {
                 THibernate item =
                     Program.InfoPowerRepository.Session.Get<THibernate>(GetId(dataGridView.CurrentRow));
@@ -570,7 +570,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
         private void btnDel_Click(object sender, EventArgs e)
         {
             //Если есть, что удалять
-            if ( dataGridView.Rows.Count > 0 )
+            if ( dataGridView.Rows.Count > 0 && !backgroundRefresh.IsBusy )
             {
                 DialogResult answer =
                     MessageBox.Show("Вы действительно хотите удалить выделенный объект?",
@@ -591,8 +591,8 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                 Program.InfoPowerRepository.BeginTransaction();
                 try
                 {
-                    // A derived form can return false to cancel; the transaction is left open in
-                    // that case.
+                    // A derived form can return false to cancel; the transaction is then rolled
+                    // back.
                     if(AdditionalDeletingWork(item))
                     {
                         //Удаление из базы
@@ -603,6 +603,10 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
                         viewedObjects.RemoveAt(dataGridView.CurrentRow.Index);
                         dataGridView.Rows.Remove(dataGridView.CurrentRow);
                         Program.OnObjectChange(Actions.Delete, item, this);
+                    }
+                    else
+                    {
+                        Program.InfoPowerRepository.RollbackTransaction();
                     }
                 }
                 catch ( Exception ex )
@@ -654,6 +658,7 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
         private void BaseListForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             Utils.SaveFormSetting(this, Program.CurrentUserSettings);
+            Program.ObjectChange -= new Program.ObjectSaveEventHandler(Program_ObjectChange);
         }
 
         /// <summary>

@@ -110,7 +110,8 @@ namespace Lanrinix.InfoPower.TechnologicalConnection.Forms
             if (inf.Major != infCurr.Major || inf.Minor != infCurr.Minor || inf.Build != infCurr.Build)
             {
                 var lb = new ToolStripStatusLabel();
-                if (inf.Major > infCurr.Major || inf.Minor > infCurr.Minor || inf.Build > infCurr.Build)
+                if (inf.Major > infCurr.Major || inf.Major == infCurr.Major &&
+                    (inf.Minor > infCurr.Minor || inf.Minor == infCurr.Minor && inf.Build > infCurr.Build))
                 {
                     lb.Text = "Версия модуля AlleRio должна быть: " + inf + "!";
                     lb.ForeColor = Color.Red;
